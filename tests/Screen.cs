@@ -55,7 +55,7 @@ namespace Tests
 
     /// <summary>
     /// One program's window, shown in a temporary folder of its own that is the current directory
-    /// while the test runs.
+    /// while the test runs and holds the device stand-in's file DIO000.txt, empty at first.
     /// </summary>
     public sealed class Screen : IDisposable
     {
@@ -68,6 +68,7 @@ namespace Tests
         {
             Directory.CreateDirectory(Folder);
             Environment.CurrentDirectory = Folder;
+            Input();
             Texts = ProgramTexts.Of(program);
             Form = Texts.Make();
             Form.Show();
@@ -102,6 +103,39 @@ namespace Tests
             while (!condition())
             {
                 Assert.True(clock.ElapsedMilliseconds < 5000, "timed out; status: " + string.Join(" | ", Status));
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Adds readings of the input bits to the device stand-in's file, DIO000.txt.</summary>
+        public void Input(params string[] readings)
+        {
+            File.AppendAllText(Path.Combine(Folder, "DIO000.txt"), string.Concat(readings.Select(r => r + "\n")));
+        }
+
+        /// <summary>The names of the log files written, in order.</summary>
+        public string[] LogFiles
+        {
+            get { return Directory.GetFiles(Folder, "*.csv").Select(Path.GetFileName).OrderBy(n => n).ToArray(); }
+        }
+
+        /// <summary>A log file's lines, read while the program may still hold it open.</summary>
+        public string[] Lines(string file)
+        {
+            using (var stream = new FileStream(Path.Combine(Folder, file), FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (var reader = new StreamReader(stream))
+            {
+                return reader.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            }
+        }
+
+        /// <summary>Pumps the window's messages for long enough that the device's timer reads its file several times.</summary>
+        public void Idle()
+        {
+            var clock = Stopwatch.StartNew();
+            while (clock.ElapsedMilliseconds < 300)
+            {
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
