@@ -14,7 +14,7 @@ namespace Tests
     public class ProgramTexts
     {
         public Func<Form> Make;
-        public string Header, IntegerMessage, Started, Stopped, OpenError, CloseError, InitError, ErrorEvent, EdgeLine;
+        public string Header, IntegerMessage, Started, Stopped, OpenError, CloseError, InitError, ErrorEvent, ErrorParam, EdgeLine;
         public string DatePattern;
 
         public static ProgramTexts Of(string name)
@@ -32,6 +32,7 @@ namespace Tests
                     CloseError = " Closeメソッドエラー",
                     InitError = " Initメソッドエラー",
                     ErrorEvent = " DncDaqエラーイベント発生",
+                    ErrorParam = "エラーパラメータ：",
                     EdgeLine = " ビット:{0} 方向:{1} カウント値:{2}",
                     DatePattern = @"\d{17}",
                 };
@@ -47,6 +48,7 @@ namespace Tests
                 CloseError = " Close method error ",
                 InitError = " Init method error ",
                 ErrorEvent = " DncDaq error event occurred",
+                ErrorParam = "Error parameter: ",
                 EdgeLine = " Bit: {0} Direction: {1} Count Value: {2}",
                 DatePattern = @"\d{14}",
             };
