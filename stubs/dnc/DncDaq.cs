@@ -133,7 +133,7 @@ namespace dnc.daq
                     input = reading;
                 }
             }
-            timer = new Timer { Interval = 20 };
+            timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) => ReadInput();
             timer.Start();
             return 0;
