@@ -136,11 +136,7 @@ namespace Tests
         public void Idle()
         {
             var clock = Stopwatch.StartNew();
-            while (clock.ElapsedMilliseconds < 300)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            WaitFor(() => clock.ElapsedMilliseconds >= 300);
         }
 
         public void Dispose()
