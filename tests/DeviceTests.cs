@@ -67,7 +67,7 @@ namespace Tests
         [Theory]
         [InlineData("EdgeTiming")]
         [InlineData("DiEdgeLogging")]
-        public void ADeviceWithNoFileShowsTheInitError(string program)
+        public void ADeviceWithNoFileShowsTheInitErrorAndLeavesNoLogOpen(string program)
         {
             using (var screen = new Screen(program))
             {
@@ -75,6 +75,9 @@ namespace Tests
                 screen.Click("buttonMonitorStart");
 
                 Assert.Matches(Regex.Escape(screen.Texts.InitError) + "[1-9][0-9]* \\S", Assert.Single(screen.Status));
+                screen.Set("textBoxDeviceName", "DIO000");
+                screen.Click("buttonMonitorStart");
+                Assert.EndsWith(screen.Texts.Started, screen.Status.Last());
             }
         }
 

@@ -101,6 +101,7 @@ namespace DiEdgeLogging
                     daq_error_string = "";
                 }
                 listBoxStatus.Items.Add(DateTime.Now.ToString() + " Init method error " + iRetCode + " " + daq_error_string);
+                dncWriteFileLogging.Close();
 
                 return;
             }

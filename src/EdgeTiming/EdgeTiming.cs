@@ -175,6 +175,7 @@ namespace EdgeTiming
                 }
                 this.listBoxStatus.Items.Add(DateTime.Now.ToString()
                     + " Initメソッドエラー" + error + " " + error_string);
+                dncWriteFileLogging.Close();
                 return;
             }
 
