@@ -29,8 +29,8 @@ namespace DiEdgeLogging
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            dnc.daq.DncDaqProperty DncDaqPropertyInstanceFromDesigner1 = new dnc.daq.DncDaqProperty();
-            dnc.writefile.DncWriteFileProperty DncWriteFilePropertyInstanceFromDesigner1 = new dnc.writefile.DncWriteFileProperty();
+            dnc.daq.DncDaqProperty dncDaqProperty1 = new dnc.daq.DncDaqProperty();
+            dnc.writefile.DncWriteFileProperty dncWriteFileProperty1 = new dnc.writefile.DncWriteFileProperty();
             this.daqDevice1 = new dnc.daq.task.DaqDevice(this.components);
             this.dioEdge1 = new dnc.daq.task.DioEdge(this.components);
             this.dioEdge2 = new dnc.daq.task.DioEdge(this.components);
@@ -521,12 +521,12 @@ namespace DiEdgeLogging
             // 
             // dncDaqDi
             // 
-            DncDaqPropertyInstanceFromDesigner1.DebugLogFileName = "DncDaqDebugLog.log";
-            DncDaqPropertyInstanceFromDesigner1.Device.AddRange(new dnc.daq.task.DaqDevice[] {
+            dncDaqProperty1.DebugLogFileName = "DncDaqDebugLog.log";
+            dncDaqProperty1.Device.AddRange(new dnc.daq.task.DaqDevice[] {
             this.daqDevice1});
-            DncDaqPropertyInstanceFromDesigner1.InitMode = dnc.daq.DaqInitMode.ModeCont;
-            DncDaqPropertyInstanceFromDesigner1.TaskMode = dnc.daq.DaqTaskMode.TaskEdge;
-            this.dncDaqDi.DaqProperty = DncDaqPropertyInstanceFromDesigner1;
+            dncDaqProperty1.InitMode = dnc.daq.DaqInitMode.ModeCont;
+            dncDaqProperty1.TaskMode = dnc.daq.DaqTaskMode.TaskEdge;
+            this.dncDaqDi.DaqProperty = dncDaqProperty1;
             this.dncDaqDi.DncName = "dncDaq1";
             this.dncDaqDi.OnEdge += new dnc.daq.EdgeEventHandler(this.dncDaq1_OnEdge);
             this.dncDaqDi.OnError += new dnc.common.DncDaqErrorEventHandler(this.dncDaq1_OnError);
@@ -534,21 +534,21 @@ namespace DiEdgeLogging
             // dncWriteFileLogging
             // 
             this.dncWriteFileLogging.DncName = "dncWriteFileLogging";
-            DncWriteFilePropertyInstanceFromDesigner1.ColumnName = new string[] {
+            dncWriteFileProperty1.ColumnName = new string[] {
         "Occurrence time",
         "Bit No.",
         "Edge detection direction",
         "Edge count value"};
-            DncWriteFilePropertyInstanceFromDesigner1.ColumnNameEnable = true;
-            DncWriteFilePropertyInstanceFromDesigner1.ColumnNameNum = ((short)(4));
-            DncWriteFilePropertyInstanceFromDesigner1.ColumnNum = ((short)(4));
-            DncWriteFilePropertyInstanceFromDesigner1.DataPadingDigit = ((short)(1));
-            DncWriteFilePropertyInstanceFromDesigner1.FileName = "EdgeTiming.csv";
-            DncWriteFilePropertyInstanceFromDesigner1.FileSwitchMode = dnc.writefile.WFileFileChangeMode.LineNumber;
-            DncWriteFilePropertyInstanceFromDesigner1.FileSwitchModeValue = 100;
-            DncWriteFilePropertyInstanceFromDesigner1.IndexDigits = ((short)(1));
-            DncWriteFilePropertyInstanceFromDesigner1.TimeStampFormat = dnc.writefile.WFileTimeStampOption.DateTime;
-            this.dncWriteFileLogging.WriteFileProperty = DncWriteFilePropertyInstanceFromDesigner1;
+            dncWriteFileProperty1.ColumnNameEnable = true;
+            dncWriteFileProperty1.ColumnNameNum = ((short)(4));
+            dncWriteFileProperty1.ColumnNum = ((short)(4));
+            dncWriteFileProperty1.DataPadingDigit = ((short)(1));
+            dncWriteFileProperty1.FileName = "EdgeTiming.csv";
+            dncWriteFileProperty1.FileSwitchMode = dnc.writefile.WFileFileChangeMode.LineNumber;
+            dncWriteFileProperty1.FileSwitchModeValue = 100;
+            dncWriteFileProperty1.IndexDigits = ((short)(1));
+            dncWriteFileProperty1.TimeStampFormat = dnc.writefile.WFileTimeStampOption.DateTime;
+            this.dncWriteFileLogging.WriteFileProperty = dncWriteFileProperty1;
             // 
             // EdgeTiming
             // 

@@ -357,7 +357,7 @@ namespace EdgeTiming
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            DncDaqProperty DncDaqProperty2 = new DncDaqProperty();
+            DncDaqProperty dncDaqProperty1 = new DncDaqProperty();
             DncWriteFileProperty dncWriteFileProperty1 = new DncWriteFileProperty();
             this.daqDevice1 = new dnc.daq.task.DaqDevice(this.components);
             dioEdge1 = new dnc.daq.task.DioEdge(this.components);
@@ -567,11 +567,11 @@ namespace EdgeTiming
             // 
             // dncDaqDi
             // 
-            DncDaqProperty2.DebugLogFileName = "DncDaqDebugLog.log";
-            DncDaqProperty2.Device.Add(this.daqDevice1);
-            DncDaqProperty2.InitMode = ((dnc.daq.DaqInitMode)(dnc.daq.DaqInitMode.DaqInit));
-            DncDaqProperty2.TaskMode = ((dnc.daq.DaqTaskMode)(dnc.daq.DaqTaskMode.Edge));
-            this.dncDaqDi.DaqProperty = DncDaqProperty2;
+            dncDaqProperty1.DebugLogFileName = "DncDaqDebugLog.log";
+            dncDaqProperty1.Device.Add(this.daqDevice1);
+            dncDaqProperty1.InitMode = ((dnc.daq.DaqInitMode)(dnc.daq.DaqInitMode.DaqInit));
+            dncDaqProperty1.TaskMode = ((dnc.daq.DaqTaskMode)(dnc.daq.DaqTaskMode.Edge));
+            this.dncDaqDi.DaqProperty = dncDaqProperty1;
             this.dncDaqDi.DncName = "dncDaq1";
             this.dncDaqDi.OnEdge += new dnc.daq.EdgeEventHandler(this.dncDaq1_OnEdge);
             this.dncDaqDi.OnError += new dnc.common.DncDaqErrorEventHandler(this.dncDaq1_OnError);
