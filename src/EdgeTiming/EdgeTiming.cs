@@ -169,7 +169,7 @@ namespace EdgeTiming
             if (error != 0)
             {
                 // Device number 0 is used because only Device[0] is configured.
-                if (dncDaqDi.DaqErrorString((short)0, error, out error_string) != 0)
+                if (dncDaqDi.DaqErrorString(0, error, out error_string) != 0)
                 {
                     error_string = "";
                 }
@@ -204,7 +204,7 @@ namespace EdgeTiming
             error = dncDaqDi.Exit();
             if (error != 0)
             {
-                if (dncDaqDi.DaqErrorString((short)0, error, out error_string) != 0)
+                if (dncDaqDi.DaqErrorString(0, error, out error_string) != 0)
                 {
                     error_string = "";
                 }
